@@ -13,7 +13,7 @@ namespace IxvoLio.Abp.Wechat
     /// The validation module must load first because the localization setup below names its
     /// resource as a base type.
     /// </summary>
-    [DependsOn(typeof(AbpValidationModule ), typeof(AbpDddDomainSharedModule ))]
+    [DependsOn(typeof(AbpValidationModule), typeof(AbpDddDomainSharedModule))]
     public class WechatDomainSharedModule : AbpModule
     {
         public override void ConfigureServices(ServiceConfigurationContext context)
@@ -26,7 +26,7 @@ namespace IxvoLio.Abp.Wechat
             Configure<AbpLocalizationOptions>(options => {
                 options.Resources
                     .Add<WechatResource>("en")
-                    .AddBaseTypes( typeof(AbpValidationResource))
+                    .AddBaseTypes(typeof(AbpValidationResource))
                     .AddVirtualJson("/Localization/Wechat");
             });
             Configure<AbpExceptionLocalizationOptions>(options => {
